@@ -1,0 +1,6 @@
+namespace Melnotro.Edp.SupplyChain.Contracts.AfsInteraction.Dto
+{
+    public class ComponentInfo
+    {
+    }
+}

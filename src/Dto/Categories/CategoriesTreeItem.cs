@@ -1,0 +1,6 @@
+namespace Melnotro.Edp.SupplyChain.Contracts.Dto.Categories
+{
+    public class CategoriesTreeItem
+    {
+    }
+}

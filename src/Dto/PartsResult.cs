@@ -1,0 +1,6 @@
+namespace Melnotro.Edp.SupplyChain.Contracts.Dto
+{
+    public class PartsResult
+    {
+    }
+}

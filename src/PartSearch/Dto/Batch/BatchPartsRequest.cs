@@ -1,0 +1,6 @@
+namespace Melnotro.Edp.SupplyChain.Contracts.PartSearch.Dto.Batch
+{
+    public class BatchPartsRequest
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Melnotro.Edp.SupplyChain.Contracts.PartSearch
+{
+    public interface IPartFeedback
+    {
+    }
+}
