@@ -32,6 +32,7 @@ namespace Melnotro.Edp.SupplyChain.Contracts.Tests
             Assert.Equal(new CategoryInfo("Resistors"), new CategoryInfo("Resistors"));
             Assert.Equal(new CategoryInfo("Resistors").GetHashCode(), new CategoryInfo("Resistors").GetHashCode());
             Assert.NotEqual(new CategoryInfo("Resistors"), new CategoryInfo("Capacitors"));
+            Assert.NotEqual(new CategoryInfo("Resistors"), new CategoryInfo(7, "Resistors"));
             Assert.False(new CategoryInfo("Resistors").Equals((object)null));
             Assert.False(new CategoryInfo("Resistors").Equals("Resistors"));
         }

@@ -34,9 +34,9 @@ namespace Melnotro.Edp.SupplyChain.Contracts.Dto.Categories
                 return true;
             }
 
-            // This instance picks the rule: with an Id only Ids are compared, otherwise only
+            // When either side has an Id only Ids are compared, otherwise only
             // Names, so two Id-less categories named "Resistors" are equal.
-            return Id.HasValue
+            return Id.HasValue || other.Id.HasValue
                 ? Id == other.Id
                 : string.Equals(Name, other.Name);
         }
