@@ -20,10 +20,6 @@ namespace Melnotro.Edp.SupplyChain.Contracts
         ISuggestionsSearch,
         IPartFeedback
     {
-        /// <summary>
-        /// Get(BatchPartsRequest) below repeats IPartSearch.Get with the same signature. One public
-        /// method satisfies both, but explicit implementations need one for each interface.
-        /// </summary>
         IEnumerable<IPartProvider> PartProviders { get; }
         IEnumerable<PartSourceInfo> PartsSources { get; }
         /// <summary>
@@ -67,6 +63,10 @@ namespace Melnotro.Edp.SupplyChain.Contracts
         /// In case of success single part in result contains single found part
         /// </summary>
         /// <param name="request">Search request</param>
+        /// <remarks>
+        /// This repeats IPartSearch.Get with the same signature. One public
+        /// method satisfies both, but explicit implementations need one for each interface.
+        /// </remarks>
         BatchPartsResult Get(BatchPartsRequest request);
 
         /// <summary>
